@@ -7,7 +7,7 @@ namespace alvoTec.Pages
     public partial class HomePage : UserControl
     {
         /// <summary>
-        /// Empty code-behind; the page's XAML holds only an empty grid.
+        /// Empty code-behind; the page's XAML holds a tab whose links are its pages.
         /// </summary>
         public HomePage() { InitializeComponent(); }
     }

@@ -19,7 +19,7 @@ namespace alvoTec.Pages.Home
     /// <summary>
     /// Interaction logic for HomeFiles.xaml
     /// </summary>
-    public partial class HomeFiles : UserControl
+    public partial class HomeFiles : UserControl, IContent
     {
         /// <summary>
         /// The header and data are set together by FileMng.Open and read by Save and Post. Both
