@@ -42,8 +42,6 @@ namespace alvoTec.Pages.Home
         DataTable dtGps;
         DataTable dtResp;
 
-        CyneliaJson.TmWeb tmweb = new CyneliaJson.TmWeb();
-
 
         public HomeFiles()
         {
@@ -54,8 +52,8 @@ namespace alvoTec.Pages.Home
 
         private void ScrollViewer_Drop(object sender, DragEventArgs e)
         {
-            // Every dropped file is opened in turn, so the fields end up holding the last one. The
-            // text boxes and tables are not refreshed here.
+            // Every dropped file is opened in turn as Open does after its dialog, so the page ends
+            // up showing and exporting the last one.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 // Note that you can have more than one file.
@@ -65,8 +63,7 @@ namespace alvoTec.Pages.Home
                 // handling code you have defined.
                 foreach (String file in files)
                 {
-                    FileMng fm = new FileMng(file);
-                    fm.Open(out xTmFileHeader, out xTmFileData);
+                    btnSave.IsEnabled = OpenFileName(file);
                 }
             }
 
@@ -94,79 +91,84 @@ namespace alvoTec.Pages.Home
             bool? result = dlg.ShowDialog();
 
             // Process open file dialog box results
-            if (result == true)
+            return (result == true) && OpenFileName(dlg.FileName);
+        }
+
+        /// <summary>
+        /// Reads the chosen or dropped file, shows its header and tables and prepares its exports.
+        /// </summary>
+        private bool OpenFileName(String sFileName)
+        {
+            try
             {
-                try
+                // Open document
+                tbFile.Text = sFileName;
+                // Keeps the part after the last backslash, so "C:\data\run.tm" gives "run.tm".
+                // With no backslash, LastIndexOf returns -1 and the whole path is kept.
+                sOpenFileName = sFileName.Substring(sFileName.LastIndexOf('\\') + 1);
+                // Cuts at the first dot, so "run.v2.tm" becomes "run". A name with no dot
+                // makes Remove throw, and the catch below reports it as an unsupported file.
+                sOpenFileName = sOpenFileName.Remove(sOpenFileName.IndexOf('.'));
+
+                FileMng fm = new FileMng(sFileName);
+                fm.Open(out xTmFileHeader, out xTmFileData);
+                tbFile2.Text = xTmFileHeader.Revision.Major + "." + xTmFileHeader.Revision.minor;
+                tbSN.Text = Encoding.ASCII.GetString(xTmFileHeader.System.sn);                                        
+                // This is the file system's creation time, not a time read from the header.
+                tbDate.Text = File.GetCreationTime(sFileName).ToString();
+
+
+
+
+                // IWellatraBinaryFile section
+                IExport xTmData = xTmFileData as IExport;
+
+                // Here the serial shows as dash-separated hex bytes, while tbSN shows the same
+                // bytes as ASCII text.
+                var sComment = "Device: " + BitConverter.ToString(xTmFileHeader.System.sn) + " \t" +
+                    System.Text.Encoding.Default.GetString(xTmFileHeader.modules);
+
+
+                // When the data is not IExport, the tables and export strings keep the values
+                // of any earlier file, yet true is still returned.
+                if (xTmData != null)
                 {
-                    // Open document
-                    tbFile.Text = dlg.FileName;
-                    // Keeps the part after the last backslash, so "C:\data\run.tm" gives "run.tm".
-                    // With no backslash, LastIndexOf returns -1 and the whole path is kept.
-                    sOpenFileName = dlg.FileName.Substring(dlg.FileName.LastIndexOf('\\') + 1);
-                    // Cuts at the first dot, so "run.v2.tm" becomes "run". A name with no dot
-                    // makes Remove throw, and the catch below reports it as an unsupported file.
-                    sOpenFileName = sOpenFileName.Remove(sOpenFileName.IndexOf('.'));
+                    xTmData.ToCsv("MOTION", sComment, out sCsvExportMotion, out dtMotion);
+                    dgMotion.DataContext = dtMotion.DefaultView;
 
-                    FileMng fm = new FileMng(dlg.FileName);
-                    fm.Open(out xTmFileHeader, out xTmFileData);
-                    tbFile2.Text = xTmFileHeader.Revision.Major + "." + xTmFileHeader.Revision.minor;
-                    tbSN.Text = Encoding.ASCII.GetString(xTmFileHeader.System.sn);                                        
-                    // This is the file system's creation time, not a time read from the header.
-                    tbDate.Text = File.GetCreationTime(dlg.FileName).ToString();
+                    xTmData.ToCsv("HR", sComment, out sCsvExportHr, out dtHr);
+                    dgHr.DataContext = dtHr.DefaultView;
+
+                    xTmData.ToCsv("ECG4", sComment, out sCsvExportEcg4, out dtEcg4);
+
+                    xTmData.ToCsv("GPS", sComment, out sCsvExportGps, out dtGps);
+
+                    xTmData.ToCsv("RESP", sComment, out sCsvExportResp, out dtResp);
 
 
-
-
-                    // IWellatraBinaryFile section
-                    IExport xTmData = xTmFileData as IExport;
-
-                    // Here the serial shows as dash-separated hex bytes, while tbSN shows the same
-                    // bytes as ASCII text.
-                    var sComment = "Device: " + BitConverter.ToString(xTmFileHeader.System.sn) + " \t" +
-                        System.Text.Encoding.Default.GetString(xTmFileHeader.modules);
-
-
-                    // When the data is not IExport, the tables and export strings keep the values
-                    // of any earlier file, yet true is still returned.
-                    if (xTmData != null)
+                    try
                     {
-                        xTmData.ToCsv("MOTION", sComment, out sCsvExportMotion, out dtMotion);
-                        dgMotion.DataContext = dtMotion.DefaultView;
-
-                        xTmData.ToCsv("HR", sComment, out sCsvExportHr, out dtHr);
-                        dgHr.DataContext = dtHr.DefaultView;
-
-                        xTmData.ToCsv("ECG4", sComment, out sCsvExportEcg4, out dtEcg4);
-
-                        xTmData.ToCsv("GPS", sComment, out sCsvExportGps, out dtGps);
-
-                        xTmData.ToCsv("RESP", sComment, out sCsvExportResp, out dtResp);
-
-
-                        try
-                        {
-                            String devName = System.Text.Encoding.Default.GetString(xTmFileHeader.modules) + " " + BitConverter.ToString(xTmFileHeader.System.sn);
-                            xTmData.ToGpx(devName, out sGpxExport);
-                        }
-                        catch (Exception)
-                        {
-                            // A GPX failure is rethrown into the outer catch. The user then sees
-                            // the open-error box and OpenFile returns false.
-                            throw new Exception("Chyba převodu na GPX!");
-                        }
-
-
-
-                        btnSave.IsEnabled = true;
+                        String devName = System.Text.Encoding.Default.GetString(xTmFileHeader.modules) + " " + BitConverter.ToString(xTmFileHeader.System.sn);
+                        xTmData.ToGpx(devName, out sGpxExport);
+                    }
+                    catch (Exception)
+                    {
+                        // A GPX failure is rethrown into the outer catch. The user then sees
+                        // the open-error box and OpenFile returns false.
+                        throw new Exception("Chyba převodu na GPX!");
                     }
 
 
-                    return true;
+
+                    btnSave.IsEnabled = true;
                 }
-                catch (Exception)
-                {
-                    MessageBox.Show("The chosen file is demaged or is not supported.", "File open error");
-                }
+
+
+                return true;
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("The chosen file is demaged or is not supported.", "File open error");
             }
 
             return false;
@@ -329,8 +331,8 @@ namespace alvoTec.Pages.Home
 
                 if (xTmData != null)
                 {
-                    // These values persist on the shared tmweb. Fields set only by Post, such as
-                    // Weather and Temperature, carry into later saves.
+                    // Each export starts from a new TmWeb, so it holds this file's samples once.
+                    CyneliaJson.TmWeb tmweb = new CyneliaJson.TmWeb();
                     tmweb.Device = "AD2WEXC71";
                     tmweb.Meta.Routeid = 1;
                     tmweb.Meta.Sport = "Kickbox";
@@ -354,6 +356,7 @@ namespace alvoTec.Pages.Home
 
             if (xTmData != null)
             {
+                CyneliaJson.TmWeb tmweb = new CyneliaJson.TmWeb();
                 tmweb.Device = "5HHNAMSE0";
                 tmweb.Meta.Routeid = 1;
                 tmweb.Meta.Sport = "Swimming";
