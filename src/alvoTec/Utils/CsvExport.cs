@@ -32,6 +32,7 @@ namespace alvoTec.Utils
         List<string> lsInfo = new List<string>();
         List<string> lsComment = new List<string>();
         List<string> lsColumns = new List<string>();
+        HashSet<string> xKnownColumns = new HashSet<string>();
         List<Dictionary<string, object>> lRows = new List<Dictionary<string, object>>();
         Dictionary<string, object> xCurrentRow;
 
@@ -58,7 +59,8 @@ namespace alvoTec.Utils
         {
             set
             {
-                if (!lsColumns.Contains(sColumn)) lsColumns.Add(sColumn);
+                // A set, as an ECG4 row alone brings over a thousand columns.
+                if (xKnownColumns.Add(sColumn)) lsColumns.Add(sColumn);
                 xCurrentRow[sColumn] = value;
             }
         }
