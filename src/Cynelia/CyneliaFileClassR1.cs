@@ -301,7 +301,8 @@ namespace Cynelia
                         TypeCode type = (TypeCode)fs.Type;
                         int size = (int)fs.Size;
 
-                        // Only Ecg and Motion records are decoded into samples.
+                        // Only Ecg and Motion records are decoded into samples; the payload of any
+                        // other record is skipped.
                         switch (type)
                         {
                             case TypeCode.Ecg:
@@ -325,6 +326,9 @@ namespace Cynelia
                                     MotionSample m = (MotionSample)RawDataToObject(ref bufm, typeof(MotionSample));
                                     samples.MotionList.Add(m);
                                 }
+                                break;
+                            default:
+                                cur_pos += size;
                                 break;
                         }
                     }

@@ -582,9 +582,7 @@ namespace Cynelia
 						TypeCode type = (TypeCode)flashstruct.Type;
 						int asize = flashstruct.Size;
 
-						// Record types outside the switch keep their payload unread, so the next
-						// pass reads those payload bytes as a header and relies on the preamble
-						// check to resync.
+						// Record types outside the switch have their payload skipped unread.
 						switch (type)
 						{
 							case TypeCode.Ecg:
@@ -622,6 +620,10 @@ namespace Cynelia
 								BreathingSample b = (BreathingSample)RawDataToObject(ref bufferb, typeof(BreathingSample));
 								samples.BreathingList.Add(b);
 
+								break;
+
+							default:
+								datap += asize;
 								break;
 						}
 					}

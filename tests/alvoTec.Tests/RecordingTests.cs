@@ -20,13 +20,13 @@ namespace alvoTec.Tests
         }
 
         [Fact]
-        public void Revision2_EachRecordKind_IsShownAndExported()
+        public void Revision2_EachRecordKind_IsShownAndExported_OtherRecordsSkipped()
         {
             var ecg = Bytes(w => { w.Write(1000u); w.Write(0.5f); w.Write((ushort)2); w.Write((ushort)300); w.Write((ushort)72); w.Write((ushort)250); for (int i = 0; i < 250; i++) w.Write((ushort)i); });
             var ecg4 = Bytes(w => { w.Write(2000u); w.Write(1.5f); w.Write((ushort)0); w.Write((ushort)0); w.Write((ushort)80); w.Write((ushort)250); for (int i = 0; i < 1000; i++) w.Write((ushort)(i / 250 + 1)); for (int i = 0; i < 250; i++) w.Write((uint)i); });
             var gps = Bytes(w => { w.Write(4000u); w.Write(143052u); w.Write(50.087); w.Write(14.421); w.Write(235.5f); w.Write(3.5f); w.Write(90f); w.Write(0.5f); w.Write(1.25f); w.Write((byte)1); w.Write((byte)7); w.Write((byte)1); w.Write((byte)'N'); w.Write((byte)'E'); }, 56);
             var resp = Bytes(w => { w.Write(5000u); w.Write((ushort)250); for (int i = 0; i < 250; i++) w.Write((ushort)(i + 1)); }, 516);
-            string path = Write("run.IID", Header(2, 1), R2(Ecg, ecg), R2(Ecg4, ecg4), R2(Motion, MotionPayload(3000, -5)), R2(Gps, gps), R2(Resp, resp));
+            string path = Write("run.IID", Header(2, 1), R2(Ecg, ecg), R2(Ecg4, ecg4), R2('U', new byte[5]), R2(Motion, MotionPayload(3000, -5)), R2(Gps, gps), R2(Resp, resp));
 
             var data = (IExport)Open(path, out CyneliaBinaryHeader header);
 
@@ -83,9 +83,9 @@ namespace alvoTec.Tests
         }
 
         [Fact]
-        public void Revision1_EcgAndMotion_AreExported()
+        public void Revision1_EcgAndMotion_AreExported_OtherRecordsSkipped()
         {
-            string path = Write("old.IID", Header(1, 0), R1((byte)'E', EcgR1Payload(500)), R1((byte)'M', MotionPayload(600, 42)));
+            string path = Write("old.IID", Header(1, 0), R1((byte)'E', EcgR1Payload(500)), R1((byte)'G', new byte[12]), R1((byte)'M', MotionPayload(600, 42)));
 
             var data = (IExport)Open(path, out CyneliaBinaryHeader header);
 
