@@ -27,7 +27,7 @@ namespace alvoTec
         /// </summary>
         object HandleFile_CyneliaBinaryData(string file)
         {
-            using (BinaryReader reader = new BinaryReader(File.Open(file, FileMode.Open)))
+            using (BinaryReader reader = new BinaryReader(File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
                 int position = 0;
                 int length = (int)reader.BaseStream.Length;

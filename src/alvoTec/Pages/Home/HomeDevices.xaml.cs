@@ -81,13 +81,13 @@ namespace alvoTec.Pages.Home
                 sPathName = SelectedDevice.sDriveName + "SYSTEM\\RTC.INI";
                 byte[] bytes = new byte[100];
                 // One exclusive read/write handle serves both the read and the following write.
-                FileStream fileStream = new FileStream(sPathName, FileMode.Open, FileAccess.ReadWrite, FileShare.None, 100, false);
-                // Reads at most 100 bytes. The write below continues at the position this read
-                // left.
+                using FileStream fileStream = new FileStream(sPathName, FileMode.Open, FileAccess.ReadWrite, FileShare.None, 100, false);
+                // Reads at most 100 bytes. The write below then replaces the whole content.
                 int readReturn = fileStream.Read(bytes, 0, bytes.Length);
                 String sContent = System.Text.Encoding.UTF8.GetString(bytes);
                 // Always 19 characters.
                 string date = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                fileStream.SetLength(0);
                 fileStream.Write(System.Text.Encoding.ASCII.GetBytes(date), 0, date.Length);
                 fileStream.Close();
                 fileStream.Dispose();

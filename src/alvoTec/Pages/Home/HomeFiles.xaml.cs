@@ -101,6 +101,8 @@ namespace alvoTec.Pages.Home
         {
             try
             {
+                // Save is enabled again only once this file's exports are ready.
+                btnSave.IsEnabled = false;
                 // Open document
                 tbFile.Text = sFileName;
                 // Keeps the part after the last backslash, so "C:\data\run.tm" gives "run.tm".
@@ -130,7 +132,7 @@ namespace alvoTec.Pages.Home
 
 
                 // When the data is not IExport, the tables and export strings keep the values
-                // of any earlier file, yet true is still returned.
+                // of any earlier file, so false is returned and Save stays disabled.
                 if (xTmData != null)
                 {
                     xTmData.ToCsv("MOTION", sComment, out sCsvExportMotion, out dtMotion);
@@ -164,7 +166,7 @@ namespace alvoTec.Pages.Home
                 }
 
 
-                return true;
+                return (xTmData != null);
             }
             catch (Exception)
             {
@@ -318,12 +320,12 @@ namespace alvoTec.Pages.Home
             {
                 // Each output drops the chosen name's extension and adds a suffix, so "x.csv"
                 // yields x_Motion.csv, x_HR.csv and so on.
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + "_Motion.csv", sCsvExportMotion);
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + "_HR.csv", sCsvExportHr);
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + "_ECG4.csv", sCsvExportEcg4);
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + "_GPS.csv", sCsvExportGps);
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + "_RESP.csv", sCsvExportResp);
-                File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + ".gpx", sGpxExport);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + "_Motion.csv", sCsvExportMotion);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + "_HR.csv", sCsvExportHr);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + "_ECG4.csv", sCsvExportEcg4);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + "_GPS.csv", sCsvExportGps);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + "_RESP.csv", sCsvExportResp);
+                File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + ".gpx", sGpxExport);
 
 
                 // IWellatraBinaryFile section
@@ -339,7 +341,7 @@ namespace alvoTec.Pages.Home
                     // A null dataset is passed; the tmweb fields set above go into the JSON.
                     xTmData.ToJson(null, tmweb, out sJsonExport);
 
-                    File.WriteAllText(dlg.FileName.Remove(dlg.FileName.LastIndexOf('.')) + ".json", sJsonExport);
+                    File.WriteAllText(Path.ChangeExtension(dlg.FileName, null) + ".json", sJsonExport);
                 }
                 
             }
@@ -383,7 +385,7 @@ namespace alvoTec.Pages.Home
 
                     RestSharp.IRestResponse response = client.Execute(request);
 
-                    // Any other status skips the upload without notice.
+                    // Any other status, or a failed upload, is shown as an error.
                     if (response.StatusCode == System.Net.HttpStatusCode.OK)
                     {
                         dalroTor.AuthenticationToken authToken = Newtonsoft.Json.JsonConvert.DeserializeObject<dalroTor.AuthenticationToken>(response.Content);
@@ -399,12 +401,13 @@ namespace alvoTec.Pages.Home
                         requestW.AddParameter("application/json", workoutJson, RestSharp.ParameterType.RequestBody);
                         requestW.AddHeader("Authorization", authToken.id);
                         RestSharp.IRestResponse responseW = client.Execute(requestW);
+                        if (!responseW.IsSuccessful) throw new Exception("Upload failed: " + responseW.StatusCode + " " + responseW.ErrorMessage);
                     }
+                    else throw new Exception("Login failed: " + response.StatusCode + " " + response.ErrorMessage);
                 }
                 catch (Exception ex)
                 {
-                    // Errors are written to the console only; no message is shown.
-                    Console.WriteLine(ex.Message);
+                    MessageBox.Show(ex.Message, "Post error");
                 }
 
             }
