@@ -63,7 +63,7 @@ namespace alvoTec.Pages.Home
                 // handling code you have defined.
                 foreach (String file in files)
                 {
-                    btnSave.IsEnabled = OpenFileName(file);
+                    OpenFileName(file);
                 }
             }
 
