@@ -36,7 +36,7 @@ namespace Cynelia
         /// <summary>
         /// 4+4+4+4+2+1+1 = 20 bytes, equal to Ecg_Size.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 20)]
+        [StructLayout(LayoutKind.Sequential, Pack = 1, Size = Ecg_Size)]
         public class EcgSample  
         {
             [MarshalAs(UnmanagedType.U4)]
@@ -160,9 +160,7 @@ namespace Cynelia
                         myExport.AddRow();
                         foreach (System.Reflection.FieldInfo f in fi)
                         {
-                            object key = f.Name;
-                            object value = f.GetValue(ms.motion);
-                            myExport[key.ToString()] = value;
+                            myExport[f.Name] = f.GetValue(ms.motion);
                         }
                     }
                 }
@@ -183,9 +181,7 @@ namespace Cynelia
                         myExport.AddRow();
                         foreach (System.Reflection.FieldInfo f in fi)
                         {
-                            object key = f.Name;
-                            object value = f.GetValue(eg);
-                            myExport[key.ToString()] = value;
+                            myExport[f.Name] = f.GetValue(eg);
                         }
                     }
                 }
@@ -279,8 +275,6 @@ namespace Cynelia
 
             Samples samples = new Samples();
 
-            object o_return = base.ProcessBinaryData(tbd, data);
-
             if (tbd.Revision.minor < 100)
             {
                 var buf = new byte[6];
@@ -299,7 +293,7 @@ namespace Cynelia
                             return (null);
 
                         TypeCode type = (TypeCode)fs.Type;
-                        int size = (int)fs.Size;
+                        int size = fs.Size;
 
                         // Only Ecg and Motion records are decoded into samples; the payload of any
                         // other record is skipped.

@@ -105,7 +105,7 @@ namespace Cynelia
 		/// Motion fills 4 * 6 + 2 * 16 = 56 bytes, plus one byte for an, so part of the declared 64
 		/// bytes is padding.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 64)]
+		[StructLayout(LayoutKind.Sequential, Pack = 1, Size = Motion_Size)]
         public class MotionSample
         {
             public struct Motion
@@ -284,7 +284,6 @@ namespace Cynelia
 
 								if (csvNameAttribute != null)
 								{
-									string previousKey = field.Name;
 									fieldName = csvNameAttribute.name;
 								}
 							}
@@ -324,7 +323,6 @@ namespace Cynelia
 
 								if (csvNameAttribute != null)
 								{
-									string previousKey = field.Name;
 									fieldName = csvNameAttribute.name;
 								}
 							}
@@ -365,7 +363,6 @@ namespace Cynelia
 
 								if (csvNameAttribute != null)
 								{
-									string previousKey = field.Name;
 									fieldName = csvNameAttribute.name;
 								}
 							}
@@ -449,28 +446,24 @@ namespace Cynelia
 					var Ecg4 = tmweb.Ecg4;
 					foreach (CyneliaFileClassR2.Ecg4Sample sample in Ecg4List)
 					{
-						uint u = 0;
 						foreach(ushort e in sample.ucDataE )
 						{
-							Ecg4.EcgrawE.Add(sample.ucDataE[u++]);
+							Ecg4.EcgrawE.Add(e);
 						}
 
-						u = 0;
 						foreach (ushort e in sample.ucDataA)
 						{
-							Ecg4.EcgrawA.Add(sample.ucDataA[u++]);
+							Ecg4.EcgrawA.Add(e);
 						}
 
-						u = 0;
 						foreach (ushort e in sample.ucDataS)
 						{
-							Ecg4.EcgrawS.Add(sample.ucDataS[u++]);
+							Ecg4.EcgrawS.Add(e);
 						}
 
-						u = 0;
 						foreach (ushort e in sample.ucDataI)
 						{
-							Ecg4.EcgrawI.Add(sample.ucDataI[u++]);
+							Ecg4.EcgrawI.Add(e);
 						}
 
 						Ecg4.Hr.Add(sample.HeartBeat);
@@ -552,7 +545,6 @@ namespace Cynelia
         public override object ProcessBinaryData(CyneliaBinaryHeader tbd, byte[] data)
         {
 			Samples samples = new Samples();
-			object a = base.ProcessBinaryData(tbd, data);
 			// Records are parsed only when the minor revision is below 100; otherwise the returned
 			// Samples holds empty lists.
 			if (tbd.Revision.minor < 100)
@@ -572,9 +564,8 @@ namespace Cynelia
 						// The header fields are read as sequential little-endian UInt16 values
 						// with no padding between them.
 						FlashStructure flashstruct = (FlashStructure)RawDataToObject(ref buffer, typeof(FlashStructure));
-						// 42405 is 0xA5A5 read little-endian from the first two header bytes; any
-						// other value means the loop is not at a record start.
-						if(flashstruct.Preambule != 42405)
+						// Any value other than 0xA5A5 means the loop is not at a record start.
+						if(flashstruct.Preambule != 0xA5A5)
 						{
 							continue;
 						}
