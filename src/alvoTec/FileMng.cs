@@ -29,7 +29,6 @@ namespace alvoTec
         {
             using (BinaryReader reader = new BinaryReader(File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
-                int position = 0;
                 int length = (int)reader.BaseStream.Length;
                 // The file must be strictly longer than the header, so a file of exactly 256 bytes
                 // is treated as having no data.
@@ -49,13 +48,11 @@ namespace alvoTec
                             case 1:
                                     CyneliaFileClassR1 xTiiFile1 = new CyneliaFileClassR1();
                                 
-                                    byte[] temp2 = reader.ReadBytes(length - 256);
-                                    return ((CyneliaFileClassR1)xTiiFile1).ProcessBinaryData(xTmFileHeader, temp2);
+                                    return xTiiFile1.ProcessBinaryData(xTmFileHeader, reader.ReadBytes(length - 256));
                             case 2:
                                 CyneliaFileClassR2 xTiiFile2 = new CyneliaFileClassR2();
 
-                                byte[] temp3 = reader.ReadBytes(length - 256);
-                                return ((CyneliaFileClassR2)xTiiFile2).ProcessBinaryData(xTmFileHeader, temp3);
+                                return xTiiFile2.ProcessBinaryData(xTmFileHeader, reader.ReadBytes(length - 256));
                             default:
                                 throw new InvalidDataException();
                         }                        
