@@ -16,7 +16,6 @@ namespace alvoTec.Pages.Help
             tbAbout1.Text = "Version" + Assembly.GetExecutingAssembly().GetName().Version + "  (beta)";
             // Folder of the running executable.
             tbAbout2.Text = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
-            object[] customAttributes = Assembly.GetEntryAssembly().GetCustomAttributes(typeof(AssemblyCompanyAttribute), false);
             tbAbout3.Text = "Copyright (C) 2017 Cynelia GmbH";
         }
     }

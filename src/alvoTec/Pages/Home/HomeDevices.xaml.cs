@@ -84,13 +84,11 @@ namespace alvoTec.Pages.Home
                 using FileStream fileStream = new FileStream(sPathName, FileMode.Open, FileAccess.ReadWrite, FileShare.None, 100, false);
                 // Reads at most 100 bytes. The write below then replaces the whole content.
                 int readReturn = fileStream.Read(bytes, 0, bytes.Length);
-                String sContent = System.Text.Encoding.UTF8.GetString(bytes);
                 // Always 19 characters.
                 string date = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 fileStream.SetLength(0);
                 fileStream.Write(System.Text.Encoding.ASCII.GetBytes(date), 0, date.Length);
                 fileStream.Close();
-                fileStream.Dispose();
                 // Shows the content read before the write, decoded over the whole 100-byte buffer.
                 tbDate.Text = System.Text.Encoding.UTF8.GetString(bytes);
             }

@@ -392,13 +392,9 @@ namespace alvoTec.Pages.Home
 
 
                         // WORKOUT
-                        Workout workout = new Workout();
-                        workout.datetime = DateTime.UtcNow;
-
-                        String workoutJson = sJsonExport;
                         RestSharp.RestRequest requestW = new RestSharp.RestRequest("/Workouts/upload", RestSharp.Method.POST);
                         requestW.RequestFormat = RestSharp.DataFormat.Json;
-                        requestW.AddParameter("application/json", workoutJson, RestSharp.ParameterType.RequestBody);
+                        requestW.AddParameter("application/json", sJsonExport, RestSharp.ParameterType.RequestBody);
                         requestW.AddHeader("Authorization", authToken.id);
                         RestSharp.IRestResponse responseW = client.Execute(requestW);
                         if (!responseW.IsSuccessful) throw new Exception("Upload failed: " + responseW.StatusCode + " " + responseW.ErrorMessage);
